@@ -38,7 +38,7 @@ namespace ServiceCtrl
                     controller.WaitForStatus(ServiceControllerStatus.Running, new TimeSpan(0, 0, 20));
                     if (controller.Status != ServiceControllerStatus.Running)
                     {
-                        System.Console.WriteLine("Failed to stop service: " + controller.Status.ToString());
+                        System.Console.WriteLine("Failed to start service: " + controller.Status.ToString());
                     }
                     System.Console.WriteLine("ServiceCtrl.Start::OnExit: " + controller.Status);
                 }
