@@ -35,15 +35,7 @@ namespace System.ServiceProcess
             get
             {
                 string folder = Environment.GetEnvironmentVariable("SERVICECTRL_SERVICES");
-                return Path.Combine(string.IsNullOrEmpty(folder) ? Directory.GetCurrentDirectory() : folder, serviceName);
-            }
-        }
-
-        private string ExistingServiceFile
-        {
-            get
-            {
-                string file = ServiceFile;
+                string file = Path.Combine(string.IsNullOrEmpty(folder) ? Directory.GetCurrentDirectory() : folder, serviceName);
                 if (!File.Exists(file))
                     throw new InvalidOperationException("Service " + serviceName + " was not found on this computer.");
                 return file;
@@ -54,18 +46,18 @@ namespace System.ServiceProcess
         {
             get
             {
-                return (ServiceControllerStatus)Enum.Parse(typeof(ServiceControllerStatus), File.ReadAllText(ExistingServiceFile).Trim());
+                return (ServiceControllerStatus)Enum.Parse(typeof(ServiceControllerStatus), File.ReadAllText(ServiceFile).Trim());
             }
         }
 
         public void Start()
         {
-            File.WriteAllText(ExistingServiceFile, ServiceControllerStatus.Running.ToString());
+            File.WriteAllText(ServiceFile, ServiceControllerStatus.Running.ToString());
         }
 
         public void Stop()
         {
-            File.WriteAllText(ExistingServiceFile, ServiceControllerStatus.Stopped.ToString());
+            File.WriteAllText(ServiceFile, ServiceControllerStatus.Stopped.ToString());
         }
 
         public void WaitForStatus(ServiceControllerStatus desiredStatus, TimeSpan timeout)
