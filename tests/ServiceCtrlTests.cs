@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Tests
@@ -40,7 +41,6 @@ namespace Tests
         [Theory]
         [InlineData("start", "Stopped", "Running")]
         [InlineData("stop", "Running", "Stopped")]
-        [InlineData("-Start", "StopPending", "Running")]
         [InlineData("Stop", "StartPending", "Stopped")]
         public void VerbBringsTheServiceToItsStatus(string verb, string onEntry, string onExit)
         {
@@ -54,6 +54,22 @@ namespace Tests
             Assert.Equal(onExit, File.ReadAllText(Path.Combine(servicesFolder, "CyveTixService")));
         }
 
+        [Fact]
+        public void StartWaitsForAStopPendingServiceToStop()
+        {
+            string service = Path.Combine(servicesFolder, "CyveTixService");
+            File.WriteAllText(service, "StopPending");
+            Task stopped = Task.Delay(1000).ContinueWith(t => File.WriteAllText(service, "Stopped"));
+            string output;
+
+            Assert.Equal(0, Run(out output, "CyveTixService", "-Start"));
+            stopped.Wait();
+
+            Assert.Contains("OnEntry: StopPending", output);
+            Assert.Contains("OnExit: Running", output);
+            Assert.Equal("Running", File.ReadAllText(service));
+        }
+
         [Theory]
         [InlineData("start", "Failed to start service: ")]
         [InlineData("stop", "Failed to stop service: ")]
@@ -61,7 +77,7 @@ namespace Tests
         {
             string output;
 
-            Assert.Equal(0, Run(out output, "NoSuchService", verb));
+            Assert.Equal(1, Run(out output, "NoSuchService", verb));
 
             Assert.Contains(failure, output);
             Assert.Contains("NoSuchService", output);

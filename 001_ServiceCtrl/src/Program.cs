@@ -15,7 +15,7 @@ namespace ServiceCtrl
 
         }
 
-        private static void StartService(string serviceName)
+        private static bool StartService(string serviceName)
         {
             try
             {
@@ -25,11 +25,12 @@ namespace ServiceCtrl
                     // Reading Status is the first call that touches the service, so a missing
                     // service surfaces here as an exception and lands in the catch.
                     System.Console.WriteLine("ServiceCtrl.Start:OnEntry: " + controller.Status);
-                    // The service is started only from Stopped or StopPending. In any other state
-                    // the code goes straight to waiting for Running.
+                    // The service is started only from Stopped or StopPending, from StopPending once
+                    // it has stopped. In any other state the code goes straight to waiting for Running.
                     if (controller.Status == ServiceControllerStatus.Stopped ||
                             controller.Status == ServiceControllerStatus.StopPending)
                     {
+                        controller.WaitForStatus(ServiceControllerStatus.Stopped, new TimeSpan(0, 0, 20));
                         controller.Start();
                     }
                     // WaitForStatus throws a TimeoutException after 20 seconds, so on timeout the
@@ -41,6 +42,7 @@ namespace ServiceCtrl
                         System.Console.WriteLine("Failed to start service: " + controller.Status.ToString());
                     }
                     System.Console.WriteLine("ServiceCtrl.Start::OnExit: " + controller.Status);
+                    return controller.Status == ServiceControllerStatus.Running;
                 }
                 else
                     System.Console.WriteLine("No cucku service found to start");
@@ -49,9 +51,10 @@ namespace ServiceCtrl
             {
                 System.Console.WriteLine("Failed to start service: " + e.Message);
             }
+            return false;
         }
 
-        private static void StopService(string serviceName)
+        private static bool StopService(string serviceName)
         {
             try {
                 ServiceController controller = new ServiceController(serviceName);
@@ -73,6 +76,7 @@ namespace ServiceCtrl
                         System.Console.WriteLine("Failed to stop service: " + controller.Status.ToString());
                     }
                     System.Console.WriteLine("ServiceCtrl.Stop::OnExit: " + controller.Status);
+                    return controller.Status == ServiceControllerStatus.Stopped;
                 }
                 else
                     System.Console.WriteLine("No cucku service found to stop");
@@ -81,6 +85,7 @@ namespace ServiceCtrl
             {
                 System.Console.WriteLine("Failed to stop service: " + e.Message);
             }
+            return false;
         }
 
         private static ServiceControllerStatus GetCuckuSrvStatus(string serviceName)
@@ -103,8 +108,8 @@ namespace ServiceCtrl
         }
 
         /// <summary>
-        /// Exit codes: -1 for a wrong argument count and -2 for an unknown verb. Both start and
-        /// stop return 0 even when they fail, because failures are only printed.
+        /// Exit codes: -1 for a wrong argument count, -2 for an unknown verb, and 1 when start or
+        /// stop fails.
         /// </summary>
         static int Main(string[] args)
         {
@@ -117,13 +122,11 @@ namespace ServiceCtrl
             // synopsis.
             if (args[1] == "Start" || args[1] == "start" || args[1] == "-Start" || args[1] == "-start")
             {
-                StartService(args[0]);
-                return 0;
+                return StartService(args[0]) ? 0 : 1;
             }
             else if (args[1] == "Stop" || args[1] == "stop" || args[1] == "-Stop" || args[1] == "-stop")
             {
-                StopService(args[0]);
-                return 0;
+                return StopService(args[0]) ? 0 : 1;
             }
             Synopsis();
             return -2;

@@ -52,6 +52,8 @@ namespace System.ServiceProcess
 
         public void Start()
         {
+            if (Status != ServiceControllerStatus.Stopped)
+                throw new InvalidOperationException("Cannot start service " + serviceName + " on computer '.'.");
             File.WriteAllText(ServiceFile, ServiceControllerStatus.Running.ToString());
         }
 
