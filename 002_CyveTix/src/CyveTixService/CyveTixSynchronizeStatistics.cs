@@ -32,8 +32,6 @@ namespace CyveTix.CyveTixService {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private int ProductsField;
         
-        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -110,42 +108,13 @@ namespace CyveTix.CyveTixService {
             }
         }
 
-        /// <summary>
-        /// Subscribing works without a lock. The loop reads the field, builds the combined list and
-        /// swaps it in only if the field still holds what was read. If another thread subscribed or
-        /// unsubscribed in between, CompareExchange returns the newer list and the loop retries on
-        /// it, so no handler is lost.
-        /// </summary>
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                global::System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler original;
-                do {
-                    original = current;
-                    global::System.ComponentModel.PropertyChangedEventHandler combined = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(original, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                }
-                while ((object.ReferenceEquals(current, original) != true));
-            }
-            remove {
-                global::System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler original;
-                do {
-                    original = current;
-                    // Removing a handler that was never added leaves the list unchanged; removing
-                    // the last one leaves null.
-                    global::System.ComponentModel.PropertyChangedEventHandler remaining = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(original, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, remaining, original);
-                }
-                while ((object.ReferenceEquals(current, original) != true));
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
             // The field is copied to a local first, so a concurrent unsubscribe that sets it to
             // null between the check and the call cannot cause a null invocation. Handlers run on
             // the caller's thread.
-            global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
+            global::System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

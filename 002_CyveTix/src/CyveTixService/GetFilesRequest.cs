@@ -28,8 +28,6 @@ namespace CyveTix.CyveTixService {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private CyveTix.CyveTixService.CyveTixProduct ProductField;
         
-        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -81,38 +79,12 @@ namespace CyveTix.CyveTixService {
             }
         }
 
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            // Lock-free subscribe: the combined list is swapped in only if the field is unchanged
-            // since it was read. Otherwise the loop retries on the newer list, so concurrent add
-            // and remove calls are not lost.
-            add {
-                global::System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler original;
-                do {
-                    original = current;
-                    global::System.ComponentModel.PropertyChangedEventHandler combined = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(original, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                }
-                while ((object.ReferenceEquals(current, original) != true));
-            }
-            remove {
-                global::System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                // Removing a handler that was never added leaves the list unchanged; removing the
-                // last one leaves null.
-                global::System.ComponentModel.PropertyChangedEventHandler original;
-                do {
-                    original = current;
-                    global::System.ComponentModel.PropertyChangedEventHandler remaining = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(original, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, remaining, original);
-                }
-                while ((object.ReferenceEquals(current, original) != true));
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
             // The field is copied to a local so a concurrent unsubscribe cannot null it between
             // the check and the call.
-            global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
+            global::System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

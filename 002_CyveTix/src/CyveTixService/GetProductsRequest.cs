@@ -22,8 +22,6 @@ namespace CyveTix.CyveTixService {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private int ContextIdField;
         
-        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -63,36 +61,12 @@ namespace CyveTix.CyveTixService {
             }
         }
 
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            // The compare-and-swap loop lets concurrent add and remove proceed without a lock. It
-            // repeats until the field still holds the list it started from, so neither change
-            // overwrites the other.
-            add {
-                global::System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler original;
-                do {
-                    original = current;
-                    global::System.ComponentModel.PropertyChangedEventHandler combined = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(original, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                }
-                while ((object.ReferenceEquals(current, original) != true));
-            }
-            remove {
-                global::System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler original;
-                do {
-                    original = current;
-                    global::System.ComponentModel.PropertyChangedEventHandler remaining = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(original, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, remaining, original);
-                }
-                while ((object.ReferenceEquals(current, original) != true));
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
             // The local copy keeps the field from turning null between the null test and the call.
             // With no subscribers the call is skipped.
-            global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
+            global::System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -27,8 +27,6 @@ namespace CyveTix.CyveTixService {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private CyveTix.CyveTixService.CyveTixServiceResultData ResultDataField;
         
-        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
-        
         /// <summary>
         /// Keeps members unknown to this contract so they round-trip to the service. It is skipped
         /// by binary serialisation and raises no PropertyChanged.
@@ -88,31 +86,10 @@ namespace CyveTix.CyveTixService {
             }
         }
 
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                global::System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler original;
-                do {
-                    original = current;
-                    global::System.ComponentModel.PropertyChangedEventHandler combined = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(original, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                }
-                while ((object.ReferenceEquals(current, original) != true));
-            }
-            remove {
-                global::System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                global::System.ComponentModel.PropertyChangedEventHandler original;
-                do {
-                    original = current;
-                    global::System.ComponentModel.PropertyChangedEventHandler remaining = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(original, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, remaining, original);
-                }
-                while ((object.ReferenceEquals(current, original) != true));
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            global::System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
+            global::System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null)) {
                 handler(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
